@@ -54,7 +54,7 @@ public class Close : MonoBehaviour
 				return;
 			}
 			GameObject.Find("Card (2)").GetComponent<CardGroup>().open = false;
-			gameObject.GetComponent<CardGroup>().toOrigin();
+			GameObject.Find("Card (2)").GetComponent<CardGroup>().toOrigin();
 			// Closing without CloseGroup hides the inventory by shrinking it to zero.
 			GameObject.Find("inventory").GetComponent<RectTransform>().sizeDelta = new Vector2(0f, 0f);
 		}

@@ -54,7 +54,7 @@ public class CreateMower : MonoBehaviour
 		// expects for a reference-type argument.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(roadtype);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMower_Public_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMower_Public_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Any native exception written to exc during SetMower is thrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -66,7 +66,7 @@ public class CreateMower : MonoBehaviour
 	{
 		// The native constructor is invoked explicitly because il2cpp_object_new only allocates.
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

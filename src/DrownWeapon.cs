@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Microsoft.CodeAnalysis;
 using UnityEngine;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

@@ -10,6 +10,12 @@ public class GardenAllData : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_plantData;
 
+	private static readonly nint NativeFieldInfoPtr_data;
+
+	private static readonly nint NativeFieldInfoPtr_tickCol;
+
+	private static readonly nint NativeFieldInfoPtr_moneyCol;
+
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	[CallerCount(983)]
@@ -43,6 +49,51 @@ public class GardenAllData : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> data
+	{
+		get
+		{
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+			nint valuePtr = *(nint*)fieldAddress;
+			return valuePtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(valuePtr);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> tickCol
+	{
+		get
+		{
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tickCol));
+			nint valuePtr = *(nint*)fieldAddress;
+			return valuePtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(valuePtr);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tickCol)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, int> moneyCol
+	{
+		get
+		{
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moneyCol));
+			nint valuePtr = *(nint*)fieldAddress;
+			return valuePtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, int>>(valuePtr);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moneyCol)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
 	public GardenAllData(nint pointer)
 		: base(pointer)
 	{
@@ -55,6 +106,9 @@ public class GardenAllData : Il2CppSystem.Object
 		Il2CppClassPointerStore<GardenAllData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GardenAllData");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GardenAllData>.NativeClassPtr);
 		NativeFieldInfoPtr_plantData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenAllData>.NativeClassPtr, "plantData");
+		NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenAllData>.NativeClassPtr, "data");
+		NativeFieldInfoPtr_tickCol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenAllData>.NativeClassPtr, "tickCol");
+		NativeFieldInfoPtr_moneyCol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenAllData>.NativeClassPtr, "moneyCol");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenAllData>.NativeClassPtr, 100666241);
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Il2Cpp;
 using TMPro;
 using UnityEngine;
 
@@ -14,7 +15,7 @@ public partial class GardenPlant : MonoBehaviour
 	private void Awake()
 	{
 		plantScale = transform.localScale;
-		GetSpriteRenderers(GameAPP.theBoardEntity);
+		GetSpriteRenderers(gameObject);
 	}
 
 	private void Start()
@@ -37,7 +38,7 @@ public partial class GardenPlant : MonoBehaviour
 		Lawnf.TopGardenData.data.TryGetValue($"{thePlantColumn}-{thePlantRow}-Develop", out var value3);
 		// Develop is stored in thousandths, so 2500 becomes 2.5.
 		timeUpdater = (float)value3 * 0.001f;
-		if (needTool != GardenToolType.None)
+		if (needTool == GardenToolType.None)
 		{
 			DisableInfo();
 			SetBrightness(1f);
@@ -57,7 +58,7 @@ public partial class GardenPlant : MonoBehaviour
 		else if (thePlantType == 39 || thePlantType == 40)
 		{
 			SetBrightness(brightness);
-			currentTime += Time.deltaTime;
+			currentTime += (long)Time.deltaTime;
 			// This bobs 0.2 up and down with a 6-second period. The shadow scales between 0.6 and
 			// 1.0, and its alpha moves between 2/9 and 4/9, opposite the bob.
 			plantObject.transform.position = plantObject.transform.position + new Vector3(0f, 0.2f * Mathf.Sin((float)Math.PI * 2f / 6f * currentTime), 0f);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -30,6 +31,10 @@ public class Lawnf : MonoBehaviour
 
 	private unsafe static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_TopGardenData;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RemovePlant_Public_Static_Void_Int32_Int32_0;
+
 	static Lawnf()
 	{
 		// The class pointer has to be stored before the lookups below, because each lookup takes
@@ -47,6 +52,8 @@ public class Lawnf : MonoBehaviour
 		NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, 100666290);
 		NativeMethodInfoPtr_JackBoxExplode_Public_Static_Void_Vector2_Board_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, 100666291);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, 100666292);
+		NativeFieldInfoPtr_TopGardenData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, "TopGardenData");
+		NativeMethodInfoPtr_RemovePlant_Public_Static_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, false, "RemovePlant", "System.Void", "System.Int32", "System.Int32");
 	}
 
 	[CallerCount(1)]
@@ -62,6 +69,45 @@ public class Lawnf : MonoBehaviour
 		// A null native list comes back as null, not as an empty list, so callers must check for
 		// it.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(intPtr);
+	}
+
+	/// <summary>
+	/// The garden's saved data: its cell values, delay counts and money per cell.
+	/// </summary>
+	public unsafe static GardenAllData TopGardenData
+	{
+		get
+		{
+			IntPtr value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TopGardenData, &value);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenAllData>(value);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TopGardenData, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe static void RemovePlant(int column, int row)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = (IntPtr)(&column);
+		ptr[1] = (IntPtr)(&row);
+		IntPtr mi_native;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePlant_Public_Static_Void_Int32_Int32_0, IntPtr.Zero, (void**)ptr, out mi_native);
+		Il2CppException.RaiseExceptionIfNecessary(mi_native);
+	}
+
+	/// <summary>
+	/// Shows each garden plant's delayed item in turn, the delay count in seconds apart.
+	/// </summary>
+	public static IEnumerator ShowDelayItemCoroutine(System.Collections.Generic.List<GardenLevel> levels, int delay)
+	{
+		foreach (GardenLevel level in levels)
+		{
+			yield return new WaitForSeconds(delay);
+			level.gameObject.SetActive(value: true);
+		}
 	}
 
 	/// <summary>

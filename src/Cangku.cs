@@ -1,0 +1,7 @@
+using System;
+using UnityEngine;
+
+public class Cangku : MonoBehaviour
+{
+	public bool isUsing;
+}

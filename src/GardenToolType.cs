@@ -1,0 +1,7 @@
+public enum GardenToolType
+{
+	None,
+	WateringHigh,
+	WateringLow,
+	Fertilizing
+}

@@ -1,0 +1,5 @@
+namespace Il2Cpp;
+
+public enum GridType
+{
+}

@@ -1,0 +1,44 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2Cpp;
+
+public class NormalBtn : MonoBehaviour
+{
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static NormalBtn()
+	{
+		Il2CppClassPointerStore<NormalBtn>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NormalBtn");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NormalBtn>.NativeClassPtr);
+		NativeMethodInfoPtr_OnMouseUpAsButton_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NormalBtn>.NativeClassPtr, false, "OnMouseUpAsButton", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NormalBtn>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public virtual unsafe void OnMouseUpAsButton()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe NormalBtn()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NormalBtn>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public NormalBtn(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Il2Cpp;
+
+public enum Vanish_Type
+{
+	Normal
+}
