@@ -21,7 +21,8 @@ boardObject.SendMessage("Start");
 boardObject.SendMessage("Update");
 Console.WriteLine($"engine: {gameApp.name} started, GameAPP.Instance {(GameAPP.Instance == null ? "unset (native Awake sets it)" : "set")}; board sun {Il2CppObjectPool.Get<Board>(board.Pointer).theSun}");
 
-// 2. Garden: saved data for two cells, one due for water and one for fertilizer.
+// 2. Garden: saved data for two cells, one due for water and one for fertilizer. After a few
+// frames the grown plants get the Ready animation event and save their state in TimeUpdate.
 GardenAllData garden = new GardenAllData();
 garden.data = new Il2CppSystem.Collections.Generic.Dictionary<string, int>();
 garden.tickCol = new Il2CppSystem.Collections.Generic.Dictionary<string, int>();
@@ -69,6 +70,11 @@ for (int frame = 0; frame < 3; frame++)
 	{
 		plant.gameObject.SendMessage("Update");
 	}
+}
+foreach (GardenPlant plant in plants)
+{
+	plant.gameObject.SendMessage("Ready");
+	plant.gameObject.SendMessage("TimeUpdate");
 }
 PrintGarden("garden after");
 plants[1].Die();

@@ -64,11 +64,7 @@ namespace Il2CppSystem.Collections.Generic
 
 		public int Count => items.Count;
 
-		public T this[int index]
-		{
-			get => items[index];
-			set => items[index] = value;
-		}
+		public T this[int index] => items[index];
 
 		public void Add(T item)
 		{

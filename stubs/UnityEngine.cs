@@ -82,26 +82,14 @@ namespace UnityEngine
 			this.b = b;
 			this.a = a;
 		}
-
-		public override string ToString() => $"RGBA({r:F3}, {g:F3}, {b:F3}, {a:F3})";
 	}
 
 	public struct LayerMask
 	{
-		public int value;
 	}
 
 	public struct RaycastHit2D
 	{
-		public Vector2 point;
-
-		public Vector2 normal;
-
-		public float distance;
-
-		public float fraction;
-
-		public IntPtr collider;
 	}
 
 	public static class Mathf
@@ -285,11 +273,7 @@ namespace UnityEngine
 
 		public Transform transform => gameObject.transform;
 
-		public override string name
-		{
-			get => gameObject.name;
-			set => gameObject.name = value;
-		}
+		public override string name => gameObject.name;
 
 		public T GetComponent<T>()
 		{
