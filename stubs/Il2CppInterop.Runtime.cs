@@ -94,7 +94,7 @@ namespace Il2CppInterop.Runtime
 			return nativeName.Replace('<', '_').Replace('>', '_');
 		}
 
-		public static IntPtr ClassOf(Type type)
+		internal static IntPtr ClassOf(Type type)
 		{
 			lock (classes)
 			{
