@@ -10,7 +10,7 @@ public class Singleton<T> where T : class, new()
 		{
 			if (Singleton<T>.instance == null)
 			{
-				Singleton<T>.instance = Activator.CreateInstance<T>();
+				Singleton<T>.instance = new T();
 			}
 			return Singleton<T>.instance;
 		}

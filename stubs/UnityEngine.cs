@@ -169,8 +169,7 @@ namespace UnityEngine
 
 		public static void Destroy(Object obj)
 		{
-			GameObject gameObject = (obj as GameObject) ?? (obj as Component)?.gameObject;
-			GameObject.scene.Remove(gameObject);
+			GameObject.scene.Remove(obj as GameObject);
 		}
 	}
 
