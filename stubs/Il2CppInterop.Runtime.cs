@@ -78,8 +78,7 @@ namespace Il2CppInterop.Runtime
 
 		private static IntPtr Allocate(int size)
 		{
-			IntPtr memory = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
-			return memory;
+			return (IntPtr)NativeMemory.AllocZeroed((nuint)size);
 		}
 
 		private static IntPtr NewHandle()
@@ -96,16 +95,13 @@ namespace Il2CppInterop.Runtime
 
 		internal static IntPtr ClassOf(Type type)
 		{
-			lock (classes)
+			if (!classesByType.TryGetValue(type, out NativeClass nativeClass))
 			{
-				if (!classesByType.TryGetValue(type, out NativeClass nativeClass))
-				{
-					nativeClass = new NativeClass { Handle = NewHandle(), Type = type };
-					classes[nativeClass.Handle] = nativeClass;
-					classesByType[type] = nativeClass;
-				}
-				return nativeClass.Handle;
+				nativeClass = new NativeClass { Handle = NewHandle(), Type = type };
+				classes[nativeClass.Handle] = nativeClass;
+				classesByType[type] = nativeClass;
 			}
+			return nativeClass.Handle;
 		}
 
 		// The proxies of the game's classes are the types of its assembly's namespace, Il2Cpp.
@@ -129,7 +125,7 @@ namespace Il2CppInterop.Runtime
 			NativeField field = new NativeField { Owner = owner, Size = WideSlot };
 			if (property != null)
 			{
-				Type type = property.PropertyType.IsEnum ? Enum.GetUnderlyingType(property.PropertyType) : property.PropertyType;
+				Type type = property.PropertyType;
 				field.IsReference = !type.IsValueType;
 				field.Size = field.IsReference ? IntPtr.Size : (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null);
 				field.IsStatic = (property.GetMethod ?? property.SetMethod).IsStatic;
@@ -139,11 +135,8 @@ namespace Il2CppInterop.Runtime
 				field.StaticStorage = Allocate(field.Size);
 			}
 			IntPtr handle = NewHandle();
-			lock (classes)
-			{
-				fields[handle] = field;
-				owner.Fields.Add(field);
-			}
+			fields[handle] = field;
+			owner.Fields.Add(field);
 			return handle;
 		}
 
@@ -168,18 +161,15 @@ namespace Il2CppInterop.Runtime
 				}
 			}
 			RuntimeHelpers.RunClassConstructor(nativeClass.Type.TypeHandle);
-			lock (classes)
+			foreach (NativeField field in nativeClass.Fields)
 			{
-				foreach (NativeField field in nativeClass.Fields)
+				if (!field.IsStatic)
 				{
-					if (!field.IsStatic)
-					{
-						field.Offset = offset;
-						offset += (field.Size + 7) & ~7;
-					}
+					field.Offset = offset;
+					offset += (field.Size + 7) & ~7;
 				}
-				nativeClass.Size = offset;
 			}
+			nativeClass.Size = offset;
 			return nativeClass;
 		}
 
@@ -245,15 +235,12 @@ namespace Il2CppInterop.Runtime
 
 		private static IntPtr MethodHandle(string key)
 		{
-			lock (methods)
+			if (!methods.TryGetValue(key, out IntPtr handle))
 			{
-				if (!methods.TryGetValue(key, out IntPtr handle))
-				{
-					handle = NewHandle();
-					methods[key] = handle;
-				}
-				return handle;
+				handle = NewHandle();
+				methods[key] = handle;
 			}
+			return handle;
 		}
 
 		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
@@ -325,20 +312,14 @@ namespace Il2CppInterop.Runtime.Runtime
 
 		internal static void Record(Il2CppObjectBase wrapper)
 		{
-			lock (wrappers)
-			{
-				wrappers.TryAdd(wrapper.Pointer, wrapper);
-			}
+			wrappers.TryAdd(wrapper.Pointer, wrapper);
 		}
 
 		public static T Get<T>(IntPtr ptr) where T : Il2CppObjectBase
 		{
-			lock (wrappers)
+			if (wrappers.TryGetValue(ptr, out Il2CppObjectBase wrapper) && wrapper is T live)
 			{
-				if (wrappers.TryGetValue(ptr, out Il2CppObjectBase wrapper) && wrapper is T live)
-				{
-					return live;
-				}
+				return live;
 			}
 			return (T)Activator.CreateInstance(typeof(T), ptr);
 		}
