@@ -29,7 +29,7 @@ namespace Il2Cpp
             obj.SetActive(false);
         }
 
-        private void DestoryParticle(GameObject obj)
+        private void DestroyParticle(GameObject obj)
         {
             Destroy(obj);
         }
