@@ -9,7 +9,7 @@ namespace Il2Cpp;
 
 /// <summary>
 /// Proxy for the native Lawnf class. Each call is forwarded to a native method that the static
-/// constructor looks up once. Only GetAllPlants and construction are callable from here.
+/// constructor looks up once. GetAllPlants, RemovePlant and construction are callable from here.
 /// </summary>
 public class Lawnf : MonoBehaviour
 {
