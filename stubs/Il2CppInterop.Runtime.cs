@@ -44,7 +44,6 @@ namespace Il2CppInterop.Runtime
 		{
 			public IntPtr Handle;
 			public Type Type;
-			public NativeClass Parent;
 			public readonly List<NativeField> Fields = new List<NativeField>();
 			public int Size;
 		}
@@ -155,8 +154,7 @@ namespace Il2CppInterop.Runtime
 				RuntimeHelpers.RunClassConstructor(baseType.TypeHandle);
 				if (classesByType.TryGetValue(baseType, out NativeClass parent))
 				{
-					nativeClass.Parent = LayOut(parent.Handle);
-					offset = nativeClass.Parent.Size;
+					offset = LayOut(parent.Handle).Size;
 					break;
 				}
 			}
