@@ -29,7 +29,7 @@ namespace Il2Cpp
             obj.SetActive(false);
         }
 
-        private void DestroyParticle(GameObject obj)
+        private void DestoryParticle(GameObject obj)
         {
             Destroy(obj);
         }
