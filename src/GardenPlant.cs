@@ -31,12 +31,13 @@ public partial class GardenPlant : MonoBehaviour
 		infoShowTime = 5f;
 		// A missing entry leaves 0, so an unsaved cell loads with no water, tool value 0 and no
 		// development.
-		Lawnf.TopGardenData.data.TryGetValue($"{thePlantColumn}-{thePlantRow}-Water", out waterLevel);
-		Lawnf.TopGardenData.data.TryGetValue($"{thePlantColumn}-{thePlantRow}-Need", out var need);
-		needTool = (GardenToolType)need;
-		Lawnf.TopGardenData.data.TryGetValue($"{thePlantColumn}-{thePlantRow}-Develop", out var develop);
+		Lawnf.TopGardenData.data.TryGetValue($"{thePlantColumn}-{thePlantRow}-Water", out var value);
+		waterLevel = value;
+		Lawnf.TopGardenData.data.TryGetValue($"{thePlantColumn}-{thePlantRow}-Need", out var value2);
+		needTool = (GardenToolType)value2;
+		Lawnf.TopGardenData.data.TryGetValue($"{thePlantColumn}-{thePlantRow}-Develop", out var value3);
 		// Develop is stored in thousandths, so 2500 becomes 2.5.
-		timeUpdater = develop * 0.001f;
+		timeUpdater = (float)value3 * 0.001f;
 		if (needTool == GardenToolType.None)
 		{
 			DisableInfo();
@@ -47,12 +48,12 @@ public partial class GardenPlant : MonoBehaviour
 		{
 			Prize();
 			UpdateInfo();
-			Lawnf.TopGardenData.tickCol.TryGetValue($"{thePlantColumn}-{thePlantRow}", out var delayCount);
+			Lawnf.TopGardenData.tickCol.TryGetValue($"{thePlantColumn}-{thePlantRow}", out var value4);
 			// Integer division halves the delay count.
 			RefreshData.thisPeter.StartCoroutine(Lawnf.ShowDelayItemCoroutine(new List<GardenLevel>
 			{
 				plantObject.GetComponent<GardenLevel>()
-			}, delayCount / 2));
+			}, value4 / 2));
 		}
 		else if (thePlantType == 39 || thePlantType == 40)
 		{
@@ -86,11 +87,11 @@ public partial class GardenPlant : MonoBehaviour
 
 	private void Update()
 	{
-		string phaseKey = $"{thePlantColumn}-{thePlantRow}-Phase";
+		string value = $"{thePlantColumn}-{thePlantRow}-Phase";
 		// The indexer throws if this cell has no Phase entry.
-		if (growStage != Lawnf.TopGardenData.data[phaseKey])
+		if (growStage != Lawnf.TopGardenData.data[value])
 		{
-			growStage = Lawnf.TopGardenData.data[phaseKey];
+			growStage = Lawnf.TopGardenData.data[value];
 		}
 		spriteRenderers[0].GetComponent<CvsPlant>().EarlyUpdateImage();
 		if (thePlantType == 39 || thePlantType == 40)
@@ -191,7 +192,8 @@ public partial class GardenPlant : MonoBehaviour
 
 	private void Ready()
 	{
-		spriteRenderers[0].GetComponent<CvsPlant>().SetAttackType(Plant.AttackOwner.Zombie);
+		Plant.AttackOwner attackOwner = Plant.AttackOwner.Zombie;
+		spriteRenderers[0].GetComponent<CvsPlant>().SetAttackType(attackOwner);
 		ready = true;
 	}
 
@@ -271,6 +273,7 @@ public partial class GardenPlant : MonoBehaviour
 		Vector3 targetScale = new Vector3(1f, 1f, 1f);
 		float elapsedTime = 0f;
 		float duration = 0.125f;
+		_ = transform.position;
 		while (elapsedTime < duration)
 		{
 			transform.localScale = Vector3.Lerp(originalScale, targetScale, elapsedTime / duration);
