@@ -35,22 +35,22 @@ public class Close : MonoBehaviour
 		base.gameObject.transform.localPosition = this.originPosition;
 		if (Singleton<GameController>.Instance.userInputEnabled)
 		{
-			GameObject card = GameObject.Find("Card (3)");
+			GameObject gameObject = GameObject.Find("Card (3)");
 			if (this.CloseGroup)
 			{
-				card.GetComponent<CardGroup>().open = false;
-				card.GetComponent<CardGroup>().toOrigin();
-				RectTransform inventory = GameObject.Find("inventory").GetComponent<RectTransform>();
-				// Integer division truncates before the float: a 1920-wide landscape screen gives
+				gameObject.GetComponent<CardGroup>().open = false;
+				gameObject.GetComponent<CardGroup>().toOrigin();
+				RectTransform component = GameObject.Find("inventory").GetComponent<RectTransform>();
+				// Integer division truncates before the cast: a 1920-wide landscape screen gives
 				// 137, so the inventory becomes 685 by 411.
-				float cellSize = Screen.width / 14;
+				float num = (float)(Screen.width / 14);
 				// Portrait screens take their size from the taller side instead.
 				if (Screen.width < Screen.height)
 				{
-					cellSize = Screen.height / 14;
+					num = (float)(Screen.height / 14);
 				}
-				inventory.sizeDelta = new Vector2(cellSize * 5f, cellSize * 3f);
-				GameObject.Find("inventory").transform.GetChild(0).gameObject.GetComponent<RectTransform>().sizeDelta = new Vector2(cellSize * 5f, cellSize * 3f);
+				component.sizeDelta = new Vector2(num * 5f, num * 3f);
+				GameObject.Find("inventory").transform.GetChild(0).gameObject.GetComponent<RectTransform>().sizeDelta = new Vector2(num * 5f, num * 3f);
 				return;
 			}
 			GameObject.Find("Card (2)").GetComponent<CardGroup>().open = false;
