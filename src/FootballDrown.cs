@@ -47,17 +47,17 @@ namespace Il2Cpp
 			// Sorts rows in place, ascending by cur_Row, so the eligible plant with the lowest row
 			// is hit first.
 			rows.Sort((Plant a, Plant b) => a.cur_Row - b.cur_Row);
-			bool hit = false;
-			foreach (Plant plant in rows)
+			bool flag = false;
+			foreach (Plant row in rows)
 			{
-				if (plant.Attackable && !plant.IsAir && !plant.IsSubmerged && CanInjure(plant, Mathf.CeilToInt(atk)))
+				if (row.Attackable && !row.IsAir && !row.IsSubmerged && CanInjure(row, Mathf.CeilToInt(atk)))
 				{
 					// Damage is atk rounded up, so 2.3 gives 3. CanInjure checks the same value.
-					plant.TakeDamage(Mathf.CeilToInt(atk), Vanish_Type.Normal);
-					plant.BestShowSplat(cur_Row);
-					UnityEngine.Object.Instantiate(Plants.effect_Transform[11], plant.transform.position, Quaternion.identity);
-					hit = true;
-					if (plant is Defender_G defender_G)
+					row.TakeDamage(Mathf.CeilToInt(atk), Vanish_Type.Normal);
+					row.BestShowSplat(cur_Row);
+					UnityEngine.Object.Instantiate(Plants.effect_Transform[11], row.transform.position, Quaternion.identity);
+					flag = true;
+					if (row is Defender_G defender_G)
 					{
 						defender_G.FirstArmorBroken();
 					}
@@ -65,17 +65,17 @@ namespace Il2Cpp
 					break;
 				}
 			}
-			if (!hit)
+			if (!flag)
 			{
 				rows.Reverse();
-				foreach (Plant plant in rows)
+				foreach (Plant row2 in rows)
 				{
-					if (plant.Attackable && !plant.IsAir && !plant.IsSubmerged && CanInjure(plant, Mathf.CeilToInt(atk)))
+					if (row2.Attackable && !row2.IsAir && !row2.IsSubmerged && CanInjure(row2, Mathf.CeilToInt(atk)))
 					{
-						plant.TakeDamage(Mathf.CeilToInt(atk), Vanish_Type.Normal);
-						plant.BestShowSplat(cur_Row);
-						UnityEngine.Object.Instantiate(Plants.effect_Transform[11], plant.transform.position, Quaternion.identity);
-						if (plant is Defender_G defender_G2)
+						row2.TakeDamage(Mathf.CeilToInt(atk), Vanish_Type.Normal);
+						row2.BestShowSplat(cur_Row);
+						UnityEngine.Object.Instantiate(Plants.effect_Transform[11], row2.transform.position, Quaternion.identity);
+						if (row2 is Defender_G defender_G2)
 						{
 							defender_G2.FirstArmorBroken();
 						}
